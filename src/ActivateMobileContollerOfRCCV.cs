@@ -1,0 +1,17 @@
+using UnityEngine;
+
+public class ActivateMobileContollerOfRCCV: MonoBehaviour
+{
+    public RCCCarControllerV2 RCCcarController;
+
+    void OnEnable()
+    {
+        // Unity's bool conversion also treats a destroyed controller as unassigned.
+        if ((bool)RCCcarController)
+            RCCcarController.mobileController = true;
+    }
+
+    void Update()
+    {
+    }
+}
