@@ -7,7 +7,7 @@ public class ActivateMobileContollerOfRCCV: MonoBehaviour
     void OnEnable()
     {
         // Unity's bool conversion also treats a destroyed controller as unassigned.
-        if ((bool)RCCcarController)
+        if (RCCcarController)
             RCCcarController.mobileController = true;
     }
 
