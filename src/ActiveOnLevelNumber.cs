@@ -4,12 +4,11 @@ public class ActiveOnLevelNumber : MonoBehaviour {
 	public GameObject tank;
 	public GameObject barrels;
 	private void OnEnable () {
-		int tempLevel = GameManager.instance.Level;
 		// Hide both first so re-enabling on another level never leaves the previous objective
 		// showing.
 		tank.SetActive (false);
 		barrels.SetActive (false);
-		switch(tempLevel)
+		switch (GameManager.instance.Level)
 		{
 		case 1:
 			tank.SetActive(true);
